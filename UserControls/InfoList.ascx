@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="PagePartBase" %>
+<a href="<%= AsRefferer %>">Info list</a>

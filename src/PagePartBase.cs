@@ -1,0 +1,4 @@
+public class PagePartBase : global::System.Web.UI.UserControl {
+    
+    public string AsRefferer { get; set; }
+}

@@ -1,0 +1,4 @@
+public partial class UserControls_FaqPart {
+    
+    protected global::PagePartBase FAQGrid1;
+}

@@ -1,0 +1,4 @@
+public partial class UserControls_MyCasesPart {
+    
+    protected global::PagePartBase CasesList1;
+}

@@ -1,0 +1,4 @@
+public partial class UserControls_StartInfo {
+    
+    protected global::PagePartBase InfoList1;
+}
